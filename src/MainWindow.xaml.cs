@@ -9,13 +9,13 @@ namespace WPF_frm_test
         public MainWindow()
         {
             InitializeComponent();
-            myView = new MainWindowModel();
+            myModel = new MainWindowModel();
             // The DataGrid's ItemsSource binds to GridRecs through this DataContext, so the model
             // must be assigned here for the sample row to appear.
-            this.DataContext = myView;
+            this.DataContext = myModel;
         }
 
-        private MainWindowModel myView { get; set; }
+        private MainWindowModel myModel { get; set; }
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
